@@ -1,0 +1,13 @@
+// Stand-in for Telerik UI for WPF's RadGridView, which no registry serves:
+// WPF's own DataGrid does the work. The licensed Telerik assembly replaces it.
+using System.Windows.Controls;
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
+
+namespace Telerik.Windows.Controls
+{
+   public class RadGridView : DataGrid
+   {
+   }
+}
