@@ -2,10 +2,6 @@ using System.Windows;
 
 namespace MVVMSelectedItem
 {
-   public partial class App : Application
-   {
-   }
-
    /// <summary>
    /// Interaction logic for Window1.xaml
    /// </summary>

@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MVVMSelectedItem
+{
+   public partial class App : Application
+   {
+   }
+}
